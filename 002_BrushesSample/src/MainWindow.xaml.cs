@@ -54,9 +54,8 @@ namespace BrushesSample
             // RelativeToBoundingBox, so a 0.2 by 0.2 tile repeats 1 / 0.2 = 5 times across and
             // down the rectangle.
             imgBrush.Viewport = new System.Windows.Rect(0, 0, 0.2, 0.2); // Smiles are arranged in 5x5.
-            System.Uri uri = new System.Uri("d:\\Smily.png");
-            // The bitmap is loaded from an absolute path; if the file is absent, the load throws
-            // instead of leaving the rectangle blank.
+            System.Uri uri = new System.Uri("pack://application:,,,/Smily.png");
+            // The bitmap is loaded from the picture built into the program as a resource.
             imgBrush.ImageSource = new System.Windows.Media.Imaging.BitmapImage(uri);
             rect4.Fill = imgBrush; 
             #endregion
